@@ -23,6 +23,67 @@ namespace Duende.IdentityModel.OidcClient
     internal partial class SourceGenerationContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
 
+        private readonly static global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new();
+
+        /// <summary>
+        /// The default <see cref="global::System.Text.Json.Serialization.JsonSerializerContext"/> associated with a default <see cref="global::System.Text.Json.JsonSerializerOptions"/> instance.
+        /// </summary>
+        public static global::Duende.IdentityModel.OidcClient.SourceGenerationContext Default { get; } = new global::Duende.IdentityModel.OidcClient.SourceGenerationContext(new global::System.Text.Json.JsonSerializerOptions(s_defaultOptions));
+
+        /// <summary>
+        /// The source-generated options associated with this context.
+        /// </summary>
+        protected override global::System.Text.Json.JsonSerializerOptions GeneratedSerializerOptions { get; } = s_defaultOptions;
+
+        /// <inheritdoc/>
+        public SourceGenerationContext() : this(null)
+        {
+        }
+
+        /// <inheritdoc/>
+        public SourceGenerationContext(global::System.Text.Json.JsonSerializerOptions options) : base(options)
+        {
+            // The get-only members below take their metadata from the same Options cache that
+            // the lazy members use.
+            JsonWebKey = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Duende.IdentityModel.Jwk.JsonWebKey>)Options.GetTypeInfo(typeof(global::Duende.IdentityModel.Jwk.JsonWebKey));
+            JsonWebKeySet = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Duende.IdentityModel.Jwk.JsonWebKeySet>)Options.GetTypeInfo(typeof(global::Duende.IdentityModel.Jwk.JsonWebKeySet));
+            ProviderInformation = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Duende.IdentityModel.OidcClient.ProviderInformation>)Options.GetTypeInfo(typeof(global::Duende.IdentityModel.OidcClient.ProviderInformation));
+        }
+
+        private static bool TryGetTypeInfoForRuntimeCustomConverter<TJsonMetadataType>(global::System.Text.Json.JsonSerializerOptions options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<TJsonMetadataType> jsonTypeInfo)
+        {
+            global::System.Text.Json.Serialization.JsonConverter converter = GetRuntimeConverterForType(typeof(TJsonMetadataType), options);
+            if (converter != null)
+            {
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<TJsonMetadataType>(options, converter);
+                return true;
+            }
+
+            jsonTypeInfo = null;
+            return false;
+        }
+
+        private static global::System.Text.Json.Serialization.JsonConverter GetRuntimeConverterForType(global::System.Type type, global::System.Text.Json.JsonSerializerOptions options)
+        {
+            for (int i = 0; i < options.Converters.Count; i++)
+            {
+                global::System.Text.Json.Serialization.JsonConverter converter = options.Converters[i];
+                if (converter?.CanConvert(type) == true)
+                {
+                    return converter is global::System.Text.Json.Serialization.JsonConverterFactory factory ? factory.CreateConverter(type, options) : converter;
+                }
+            }
+
+            return null;
+        }
+
+        /// <inheritdoc/>
+        public override global::System.Text.Json.Serialization.Metadata.JsonTypeInfo GetTypeInfo(global::System.Type type)
+        {
+            Options.TryGetTypeInfo(type, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo typeInfo);
+            return typeInfo;
+        }
+
         /// <summary>
         /// Filled on first access to the property below. The ??= is not synchronized, so two
         /// threads may both call Options.GetTypeInfo and the later write wins. Later reads then
@@ -163,6 +224,25 @@ namespace Duende.IdentityModel.OidcClient
             get;
         }
 
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Duende.IdentityModel.Jwk.JsonWebKey> Create_JsonWebKey(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Duende.IdentityModel.Jwk.JsonWebKey>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Duende.IdentityModel.Jwk.JsonWebKey> jsonTypeInfo))
+            {
+                var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Duende.IdentityModel.Jwk.JsonWebKey>
+                {
+                    ObjectCreator = () => new global::Duende.IdentityModel.Jwk.JsonWebKey(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => JsonWebKeyPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                };
+
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::Duende.IdentityModel.Jwk.JsonWebKey>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
         /// <summary>
         /// Defines the default source-generated JSON serialization contract metadata for a given type.
         /// </summary>
@@ -170,6 +250,25 @@ namespace Duende.IdentityModel.OidcClient
         {
             // Same as JsonWebKey: fixed at construction, with no lazy Options lookup.
             get;
+        }
+
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Duende.IdentityModel.Jwk.JsonWebKeySet> Create_JsonWebKeySet(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Duende.IdentityModel.Jwk.JsonWebKeySet>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Duende.IdentityModel.Jwk.JsonWebKeySet> jsonTypeInfo))
+            {
+                var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Duende.IdentityModel.Jwk.JsonWebKeySet>
+                {
+                    ObjectCreator = () => new global::Duende.IdentityModel.Jwk.JsonWebKeySet(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => JsonWebKeySetPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                };
+
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::Duende.IdentityModel.Jwk.JsonWebKeySet>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
         }
 
         private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::System.Text.Json.JsonElement> _JsonElement;
@@ -199,6 +298,25 @@ namespace Duende.IdentityModel.OidcClient
             // Fixed at construction like JsonWebKeySet. Its property list is the one
             // ProviderInformationPropInit builds.
             get;
+        }
+
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Duende.IdentityModel.OidcClient.ProviderInformation> Create_ProviderInformation(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Duende.IdentityModel.OidcClient.ProviderInformation>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Duende.IdentityModel.OidcClient.ProviderInformation> jsonTypeInfo))
+            {
+                var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::Duende.IdentityModel.OidcClient.ProviderInformation>
+                {
+                    ObjectCreator = () => new global::Duende.IdentityModel.OidcClient.ProviderInformation(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => ProviderInformationPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                };
+
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::Duende.IdentityModel.OidcClient.ProviderInformation>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
         }
 
         private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::System.TimeSpan> _TimeSpan;
@@ -235,6 +353,28 @@ namespace Duende.IdentityModel.OidcClient
                 // handling, so whether a quoted number such as "42" is accepted depends on the
                 // options' NumberHandling.
                 jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<int>(options, global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.Int32Converter);
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<string> Create_String(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<string>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<string> jsonTypeInfo))
+            {
+                // ProviderInformationPropInit reads its endpoints and issuer through this metadata.
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<string>(options, global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.StringConverter);
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<bool> Create_Boolean(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<bool>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<bool> jsonTypeInfo))
+            {
+                // Used by the SupportsUserInfo and SupportsEndSession flags.
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<bool>(options, global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.BooleanConverter);
             }
             jsonTypeInfo.OriginatingResolver = this;
             return jsonTypeInfo;
@@ -459,6 +599,121 @@ namespace Duende.IdentityModel.OidcClient
             properties[9] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Boolean>(options, info9);
 
             return properties;
+        }
+
+        /// <summary>
+        /// The key set's one member, Keys, written under its JSON name "keys" (RFC 7517 section 5).
+        /// </summary>
+        private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] JsonWebKeySetPropInit(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[1];
+
+            var info0 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.List<global::Duende.IdentityModel.Jwk.JsonWebKey>>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Duende.IdentityModel.Jwk.JsonWebKeySet),
+                Converter = null,
+                Getter = static obj => ((global::Duende.IdentityModel.Jwk.JsonWebKeySet)obj).Keys,
+                Setter = static (obj, value) => ((global::Duende.IdentityModel.Jwk.JsonWebKeySet)obj).Keys = value,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Keys",
+                JsonPropertyName = "keys",
+                AttributeProviderFactory = static () => typeof(global::Duende.IdentityModel.Jwk.JsonWebKeySet).GetProperty("Keys", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::System.Collections.Generic.List<global::Duende.IdentityModel.Jwk.JsonWebKey>), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Generic.List<global::Duende.IdentityModel.Jwk.JsonWebKey>>(options, info0);
+
+            return properties;
+        }
+
+        /// <summary>
+        /// The key's one member: extension data that takes every member of the key as read, and writes each back.
+        /// </summary>
+        private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] JsonWebKeyPropInit(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[1];
+
+            var info0 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.Dictionary<string, global::System.Text.Json.JsonElement>>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Duende.IdentityModel.Jwk.JsonWebKey),
+                Converter = null,
+                Getter = static obj => ((global::Duende.IdentityModel.Jwk.JsonWebKey)obj).Members,
+                Setter = static (obj, value) => ((global::Duende.IdentityModel.Jwk.JsonWebKey)obj).Members = value,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = true,
+                NumberHandling = default,
+                PropertyName = "Members",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Duende.IdentityModel.Jwk.JsonWebKey).GetProperty("Members", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(global::System.Collections.Generic.Dictionary<string, global::System.Text.Json.JsonElement>), global::System.Array.Empty<global::System.Type>(), null),
+            };
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Generic.Dictionary<string, global::System.Text.Json.JsonElement>>(options, info0);
+
+            return properties;
+        }
+
+        global::System.Text.Json.Serialization.Metadata.JsonTypeInfo global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver.GetTypeInfo(global::System.Type type, global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (type == typeof(global::System.Collections.Generic.Dictionary<string, global::System.Text.Json.JsonElement>))
+            {
+                return Create_DictionaryStringJsonElement(options);
+            }
+            if (type == typeof(global::System.Collections.Generic.ICollection<string>))
+            {
+                return Create_ICollectionString(options);
+            }
+            if (type == typeof(global::System.Collections.Generic.IEnumerable<string>))
+            {
+                return Create_IEnumerableString(options);
+            }
+            if (type == typeof(global::System.Collections.Generic.IList<string>))
+            {
+                return Create_IListString(options);
+            }
+            if (type == typeof(global::System.Collections.Generic.List<global::Duende.IdentityModel.Jwk.JsonWebKey>))
+            {
+                return Create_ListJsonWebKey(options);
+            }
+            if (type == typeof(global::Duende.IdentityModel.Jwk.JsonWebKey))
+            {
+                return Create_JsonWebKey(options);
+            }
+            if (type == typeof(global::Duende.IdentityModel.Jwk.JsonWebKeySet))
+            {
+                return Create_JsonWebKeySet(options);
+            }
+            if (type == typeof(global::System.Text.Json.JsonElement))
+            {
+                return Create_JsonElement(options);
+            }
+            if (type == typeof(global::Duende.IdentityModel.OidcClient.ProviderInformation))
+            {
+                return Create_ProviderInformation(options);
+            }
+            if (type == typeof(global::System.TimeSpan))
+            {
+                return Create_TimeSpan(options);
+            }
+            if (type == typeof(int))
+            {
+                return Create_Int32(options);
+            }
+            if (type == typeof(string))
+            {
+                return Create_String(options);
+            }
+            if (type == typeof(bool))
+            {
+                return Create_Boolean(options);
+            }
+            return null;
         }
     }
 }
